@@ -15,8 +15,8 @@ namespace CreateControls
 		private System.Windows.Forms.Button btnSyncCombo;
 		private System.Windows.Forms.TextBox edtMemo;
 		private System.Windows.Forms.Panel pnlContainer;
-		private System.Windows.Forms.Button btnUpDown;
 		private System.Windows.Forms.Button btnSyncUpDown;
+		private System.Windows.Forms.Button btnUpDown;
 		private System.Windows.Forms.Button btnSyncText;
 		private System.Windows.Forms.Button btnText;
 		/// <summary>
@@ -60,8 +60,8 @@ namespace CreateControls
 			this.btnSyncCombo = new System.Windows.Forms.Button( );
 			this.edtMemo = new System.Windows.Forms.TextBox( );
 			this.pnlContainer = new System.Windows.Forms.Panel( );
-			this.btnUpDown = new System.Windows.Forms.Button( );
 			this.btnSyncUpDown = new System.Windows.Forms.Button( );
+			this.btnUpDown = new System.Windows.Forms.Button( );
 			this.btnSyncText = new System.Windows.Forms.Button( );
 			this.btnText = new System.Windows.Forms.Button( );
 			this.SuspendLayout();
@@ -100,22 +100,22 @@ namespace CreateControls
 			this.pnlContainer.Size = new System.Drawing.Size( 200, 425 );
 			this.pnlContainer.TabIndex = 3;
 			// 
-			// btnUpDown
-			// 
-			this.btnUpDown.Location = new System.Drawing.Point( 280, 5 );
-			this.btnUpDown.Name = "btnUpDown";
-			this.btnUpDown.Size = new System.Drawing.Size( 90, 23 );
-			this.btnUpDown.TabIndex = 5;
-			this.btnUpDown.Text = "Sync UpDown";
-			this.btnUpDown.Click += new System.EventHandler( this.btnUpDown_Click );
-			// 
 			// btnSyncUpDown
 			// 
-			this.btnSyncUpDown.Location = new System.Drawing.Point( 200, 5 );
+			this.btnSyncUpDown.Location = new System.Drawing.Point( 280, 5 );
 			this.btnSyncUpDown.Name = "btnSyncUpDown";
-			this.btnSyncUpDown.TabIndex = 4;
-			this.btnSyncUpDown.Text = "UpDown";
+			this.btnSyncUpDown.Size = new System.Drawing.Size( 90, 23 );
+			this.btnSyncUpDown.TabIndex = 5;
+			this.btnSyncUpDown.Text = "Sync UpDown";
 			this.btnSyncUpDown.Click += new System.EventHandler( this.btnSyncUpDown_Click );
+			// 
+			// btnUpDown
+			// 
+			this.btnUpDown.Location = new System.Drawing.Point( 200, 5 );
+			this.btnUpDown.Name = "btnUpDown";
+			this.btnUpDown.TabIndex = 4;
+			this.btnUpDown.Text = "UpDown";
+			this.btnUpDown.Click += new System.EventHandler( this.btnUpDown_Click );
 			// 
 			// btnSyncText
 			// 
@@ -141,8 +141,8 @@ namespace CreateControls
 			this.Controls.AddRange( new System.Windows.Forms.Control[] {
                                                                            this.btnSyncText,
                                                                            this.btnText,
-                                                                           this.btnUpDown,
                                                                            this.btnSyncUpDown,
+                                                                           this.btnUpDown,
                                                                            this.pnlContainer,
                                                                            this.edtMemo,
                                                                            this.btnSyncCombo,
@@ -204,10 +204,7 @@ namespace CreateControls
 				);
 		}
 
-		/// <summary>
-		/// This handler is wired to the button labelled "UpDown" and times the standard control.
-		/// </summary>
-		private void btnSyncUpDown_Click(object sender, System.EventArgs e)
+		private void btnUpDown_Click(object sender, System.EventArgs e)
 		{
 			DateTime Start = DateTime.Now;
 			for ( int i = 0; i<10; i++ )
@@ -221,11 +218,7 @@ namespace CreateControls
 				);
 		}
 
-		/// <summary>
-		/// This handler is wired to the button labelled "Sync UpDown" and times the Syncfusion
-		/// control, so go by the label rather than the field name.
-		/// </summary>
-		private void btnUpDown_Click(object sender, System.EventArgs e)
+		private void btnSyncUpDown_Click(object sender, System.EventArgs e)
 		{
 			DateTime Start = DateTime.Now;
 			for ( int i = 0; i<10; i++ )

@@ -30,8 +30,8 @@ namespace CreateControls.Tests
         [Theory]
         [InlineData("btnCombo", "Standard Combo")]
         [InlineData("btnSyncCombo", "Syncfusion Combo")]
-        [InlineData("btnSyncUpDown", "Standard UpDown")]
-        [InlineData("btnUpDown", "Syncfusion UpDown")]
+        [InlineData("btnUpDown", "Standard UpDown")]
+        [InlineData("btnSyncUpDown", "Syncfusion UpDown")]
         [InlineData("btnText", "Standard Text")]
         [InlineData("btnSyncText", "Syncfusion Text")]
         public void ButtonLogsItsTiming(string button, string label)
